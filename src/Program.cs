@@ -1,0 +1,13 @@
+namespace KNNogginB {
+    using System;
+    using System.Windows.Forms;
+    
+    internal static class Program {
+        
+        [STAThread]
+        private static void Main() {
+            Application.EnableVisualStyles();
+            Application.Run(new Form1());
+        }
+    }
+}
