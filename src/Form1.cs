@@ -39,7 +39,7 @@ namespace KNNogginB {
 
         private void WebBrowser1_ProgressChanged(object sender, WebBrowserProgressChangedEventArgs e) {
             ProgressBar1.Maximum = System.Convert.ToInt32(Math.Max(0L, e.MaximumProgress));
-            ProgressBar1.Value = System.Convert.ToInt32(Math.Min(Math.Max(0L, e.CurrentProgress), (long)ProgressBar1.Maximum));
+            ProgressBar1.Value = System.Convert.ToInt32(Math.Min(Math.Max(0L, e.CurrentProgress), ProgressBar1.Maximum));
             Label4.Text = WebBrowser1.StatusText;
         }
 
@@ -108,7 +108,7 @@ namespace KNNogginB {
         }
 
         private void ComboBox1_KeyDown(object sender, KeyEventArgs e) {
-            if ((e.KeyCode == Keys.Return)) {
+            if (e.KeyCode == Keys.Return) {
                 btnGo_Click();
             }
         }
